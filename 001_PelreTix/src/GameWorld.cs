@@ -1,6 +1,3 @@
-using System.IO.Compression;
-using System.Windows.Forms;
-
 namespace PelreTix {
   /// <summary>
   /// Explicit values pin each world to a fixed integer if members are reordered.
